@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Src="pglogin.aspx.cdcab7d2.cs" Inherits="PGLogin" %>
