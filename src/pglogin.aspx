@@ -1,1 +1,1 @@
-<%@ Page Language="C#" Src="pglogin.aspx.cdcab7d2.cs" Inherits="PGLogin" %>
+<%@ Page Language="C#" Src="pglogin.aspx.cs" Inherits="PGLogin" %>
