@@ -30,7 +30,8 @@ public class PGLogin : global::FT.BasePage, IRequiresSessionState {
     /// Page_PreInit method.
     /// </summary>
     private void Page_PreInit(object sender, global::System.EventArgs e) {
-// MasterPageFile can only be set during PreInit; assigning it later in the page lifecycle throws
-// an InvalidOperationException.
-this.MasterPageFile="~/PGLoginMaster.master";    }
+        // MasterPageFile can only be set during PreInit; assigning it later in the page lifecycle throws
+        // an InvalidOperationException.
+        this.MasterPageFile="~/PGLoginMaster.master";
+    }
 }
